@@ -1,0 +1,6 @@
+namespace VELTADEX.DTO.Keys.Entidades
+{
+  public class FornecedorKey: EntidadeKey
+  {
+  }
+}

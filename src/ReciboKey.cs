@@ -1,0 +1,11 @@
+using VELTADEX.Patterns;
+
+namespace VELTADEX.DTO
+{
+  /// <summary>
+  /// Key for a receipt.
+  /// </summary>
+  public class ReciboKey : VELTADEXKey<int>
+  {
+  }
+}
