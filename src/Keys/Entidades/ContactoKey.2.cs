@@ -8,18 +8,8 @@ namespace VELTADEX.DTO.Keys.Entidades
     /// The ID is the contact type, and Nome holds the contact value.
     /// </summary>
     [Descriptions("Contacto", "Contactos")]
-    public class ContactoKey : VELTADEXKey<ContactoKey.TiposContacto>
+    public partial class ContactoKey : VELTADEXKey<ContactoKey.TiposContacto>
     {
-        public enum TiposContacto
-        {
-            [Description("Telefone")]
-            Telefone = 'T',
-            [Description("Fax")]
-            Fax = 'F',
-            [Description("Email")]
-            Email = 'E'
-        }
-
         /// <summary>
         /// Shows the type description and then the value.
         /// </summary>

@@ -7,7 +7,7 @@ namespace VELTADEX.DTO.Keys.Entidades
   /// Contact key whose ID is the contact type. Each type is stored as a single character, for
   /// example Twitter is 'W'.
   /// </summary>
-  public class ContactoKey : VELTADEXKey<ContactoKey.TiposContacto>
+  public partial class ContactoKey : VELTADEXKey<ContactoKey.TiposContacto>
   {
     public enum TiposContacto
     {
@@ -15,6 +15,8 @@ namespace VELTADEX.DTO.Keys.Entidades
       Email = 'E',
       [Description("Telefone")]
       Telefone = 'T',
+      [Description("Fax")]
+      Fax = 'F',
       [Description("Twitter")]
       Twitter = 'W',
       [Description("Facebook")]

@@ -9,7 +9,7 @@ namespace VELTADEX.DTO.Keys.Entidades
     /// </summary>
     [Serializable]
     [Descriptions("Entidade", "Entidades")]
-    public class EntidadeKey : VELTADEXKey<int>
+    public partial class EntidadeKey : VELTADEXKey<int>
     {
         #region Construtores
         #endregion

@@ -3,7 +3,7 @@ using VELTADEX.UTL;
 
 namespace VELTADEX.DTO.Keys.Entidades
 {
-  public class EntidadeKey: VELTADEXKey<int>
+  public partial class EntidadeKey: VELTADEXKey<int>
   {
   }
 }

@@ -9,7 +9,7 @@ namespace VELTADEX.DTO.Keys.Entidades
     /// </summary>
     [Serializable]
     [Descriptions("Entidade", "Entidades")]
-    public class FornecedorKey : EntidadeKey
+    public partial class FornecedorKey : EntidadeKey
     {
     }
 }

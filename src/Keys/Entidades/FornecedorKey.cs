@@ -1,6 +1,6 @@
 namespace VELTADEX.DTO.Keys.Entidades
 {
-  public class FornecedorKey: EntidadeKey
+  public partial class FornecedorKey: EntidadeKey
   {
   }
 }

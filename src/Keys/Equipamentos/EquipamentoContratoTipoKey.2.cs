@@ -8,7 +8,7 @@ namespace VELTADEX.DTO.Keys.Equipamentos
     /// Chave para a entidade Tipo de Contrato de Equipamento
     /// </summary>
     [Descriptions("Tipo de Contrato de Equipamento", "Tipos de contrato de Equipamento")]    
-    public class EquipamentoContratoTipoKey : VELTADEXKey<int>
+    public partial class EquipamentoContratoTipoKey : VELTADEXKey<int>
     {
         #region Atributos
         #endregion

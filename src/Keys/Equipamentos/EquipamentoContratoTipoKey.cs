@@ -2,7 +2,7 @@ using VELTADEX.Patterns;
 
 namespace VELTADEX.DTO.Keys.Equipamentos
 {
-  public class EquipamentoContratoTipoKey: VELTADEXKey<int>
+  public partial class EquipamentoContratoTipoKey: VELTADEXKey<int>
   {
   }
 }
