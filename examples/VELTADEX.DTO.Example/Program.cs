@@ -1,5 +1,4 @@
 using System;
-using VELTADEX.DTO;
 using VELTADEX.DTO.Entidades;
 
 namespace VELTADEX.DTO.Example

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using VELTADEX.DTO;
 using Xunit;
 
 namespace VELTADEX.DTO.Tests

@@ -1,6 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using VELTADEX.DTO;
 using Xunit;
 
 namespace VELTADEX.DTO.Tests

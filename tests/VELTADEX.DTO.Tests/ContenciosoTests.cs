@@ -1,5 +1,4 @@
 using System;
-using VELTADEX.DTO;
 using Xunit;
 
 namespace VELTADEX.DTO.Tests

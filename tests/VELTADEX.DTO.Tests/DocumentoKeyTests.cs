@@ -1,4 +1,3 @@
-using VELTADEX.DTO;
 using Xunit;
 using TipoDocumento = VELTADEX.DTO.DocumentoKey.TipoDocumento;
 

@@ -1,4 +1,3 @@
-using VELTADEX.DTO;
 using VELTADEX.DTO.Alertas;
 using Xunit;
 
