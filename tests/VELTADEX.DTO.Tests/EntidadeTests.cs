@@ -37,6 +37,7 @@ namespace VELTADEX.DTO.Tests
       var lista = entidade.ContactosAsList.ToList();
       Assert.Equal(TiposContacto.WebSite, lista.Single(c => c.Nome == "b.pt").ID);
       Assert.Equal("Email: a@b.pt", lista.Single(c => c.Nome == "a@b.pt").ToString());
+      Assert.Equal("Facebook: fb", new ContactoKey { ID = TiposContacto.Facebook, Nome = "fb" }.ToString());
       Assert.Null(new Entidade().ContactosAsList);
     }
 

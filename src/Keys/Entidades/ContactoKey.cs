@@ -16,7 +16,7 @@ namespace VELTADEX.DTO.Keys.Entidades
       [Description("Telefone")]
       Telefone = 'T',
       [Description("Fax")]
-      Fax = 'F',
+      Fax = 'X',
       [Description("Twitter")]
       Twitter = 'W',
       [Description("Facebook")]
