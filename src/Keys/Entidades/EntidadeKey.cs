@@ -1,9 +1,17 @@
 using VELTADEX.Patterns;
 using VELTADEX.UTL;
+using System;
 
 namespace VELTADEX.DTO.Keys.Entidades
 {
-  public partial class EntidadeKey: VELTADEXKey<int>
-  {
-  }
+    /// <summary>
+    /// Base key for entities, with an integer ID.
+    /// </summary>
+    [Serializable]
+    [Descriptions("Entidade", "Entidades")]
+    public class EntidadeKey : VELTADEXKey<int>
+    {
+        #region Construtores
+        #endregion
+    }
 }
