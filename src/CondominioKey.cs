@@ -52,13 +52,12 @@ namespace VELTADEX.DTO
     /// </summary>
     public CondominioKey Clone()
     {
-      CondominioKey key = new CondominioKey
+      return new CondominioKey
       {
         ID = this.ID,
         Nome = this.Nome,
         Estado = this.Estado
       };
-      return key;
     }
   }
 }

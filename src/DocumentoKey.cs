@@ -22,10 +22,10 @@ namespace VELTADEX.DTO
       public string Name { get; private set; }
       public string Description { get; private set; }
 
-      private TipoDocumento(int value, string key, string description)
+      private TipoDocumento(int value, string name, string description)
       {
         Value = value;
-        Name = key;
+        Name = name;
         Description = description;
       }
 

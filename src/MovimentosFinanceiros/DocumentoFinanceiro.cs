@@ -38,7 +38,7 @@ namespace VELTADEX.DTO.MovimentosFinanceiros
         {
             get
             {
-                return Tipo.AsString().ToString();
+                return Tipo.AsString();
             }
             set
             {

@@ -28,7 +28,7 @@ namespace VELTADEX.DTO.MovimentosFinanceiros
         {
             get
             {
-                return Tipo.AsString().ToString();
+                return Tipo.AsString();
             }
             set
             {
