@@ -4,7 +4,7 @@ using VELTADEX.DTO.Entidades;
 namespace VELTADEX.DTO.Example
 {
   /// <summary>
-  /// Shows a few jobs of the library on data made here.
+  /// Shows a few uses of the library on data made here.
   /// </summary>
   public static class Program
   {
